@@ -102,6 +102,10 @@ namespace DaltaZo.Tests
             LayerTableRecord[] hydro = Layers("H-EAU", "C-CHAUF", "F-FROID");
             Click(cvs, "cmdHydro");
             Assert.IsTrue(hydro.All(l => l.IsFrozen));
+
+            LayerTableRecord percements = Layers("Percements")[0];
+            Click(cvs, "btnPerc");
+            Assert.IsTrue(percements.IsFrozen);
         }
 
         [Test]
