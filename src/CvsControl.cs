@@ -174,7 +174,7 @@ namespace DaltaZo
                 Button btn = grpLayer.Controls[i] as Button;
                 if (btn != null) btn.ImageIndex = 1;
             }
-            LayerPalette.DoIt(1, "V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
+            LayerPalette.DoIt(1, "^V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
         }
         private void cmdAllOff_Click(object sender, EventArgs e)
         {
@@ -183,7 +183,7 @@ namespace DaltaZo
                 Button btn = grpLayer.Controls[i] as Button;
                 if (btn != null) btn.ImageIndex = 0;
             }
-            LayerPalette.DoIt(0, "V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
+            LayerPalette.DoIt(0, "^V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
         }
         private void cmdActive_Click(object sender, EventArgs e)
         {
@@ -194,7 +194,7 @@ namespace DaltaZo
             }
             // State 2 has no icon of its own, so the toggles show the unfrozen icon (1), as they
             // do after a thaw.
-            LayerPalette.DoIt(2, "V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
+            LayerPalette.DoIt(2, "^V-|_V_|^S-|_S_|^C-|_C_|^F-|_F_|^H-|_H_|^E-|_E_|\\(R_|_R_|^A-|_A_|PERC|_P_|\\(D_|_D_", "-V|V-|-S|S-|-C|C-|-F|F-|-H|H-|-E|E-|-R|R-|-A|A-|-P|P-|-D|D-|-G|G-|-M|M-|-PL|PL-|-PF|PF-|-MO|MO-");
         }
 
         #region Code généré par le Concepteur Windows Form

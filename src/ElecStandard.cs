@@ -405,7 +405,7 @@ namespace DaltaZo
             // seventh place, and SP Coordination starts with Z, so each needs its own alternative.
             // When a layer button's pattern is added or changed, check it against this pattern and
             // the two copies below.
-            LayerPalette.DoIt(1, "^E.{5}-|^E-I---2-.-|^ZCI-----", "");
+            LayerPalette.DoIt(1, "^E.{5}-|^E-I---2-|^ZCI-----", "");
         }
 
 
@@ -422,7 +422,7 @@ namespace DaltaZo
             }
             // Same pattern as the "all on" button, with mode 0. The three copies must stay
             // identical.
-            LayerPalette.DoIt(0, "^E.{5}-|^E-I---2-.-|^ZCI-----", "");
+            LayerPalette.DoIt(0, "^E.{5}-|^E-I---2-|^ZCI-----", "");
         }
 
         private void cmdActive_Click(object sender, EventArgs e)
@@ -437,7 +437,7 @@ namespace DaltaZo
             }
             // Mode 2 is passed only here. The icons are set to 1, the same as "all on", because
             // the panel has no third image.
-            LayerPalette.DoIt(2, "^E.{5}-|^E-I---2-.-|^ZCI-----", "");
+            LayerPalette.DoIt(2, "^E.{5}-|^E-I---2-|^ZCI-----", "");
         }
 
 

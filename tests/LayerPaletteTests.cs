@@ -106,6 +106,11 @@ namespace DaltaZo.Tests
             LayerTableRecord percements = Layers("Percements")[0];
             Click(cvs, "btnPerc");
             Assert.IsTrue(percements.IsFrozen);
+
+            LayerTableRecord[] bulk = Layers("V-MONTEES", "MURS-V-1");
+            Click(cvs, "cmdAllOff");
+            Assert.IsTrue(bulk[0].IsFrozen);
+            Assert.IsFalse(bulk[1].IsFrozen);
         }
 
         [Test]
@@ -156,6 +161,10 @@ namespace DaltaZo.Tests
 
             Click(elec, "btnVentil");
             Assert.IsTrue(xref.IsUnloaded);
+
+            LayerTableRecord percements = Layers("E-I---2-1")[0];
+            Click(elec, "cmdAllOff");
+            Assert.IsTrue(layers[1].IsFrozen && percements.IsFrozen);
         }
 
         [Test]
