@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.ApplicationServices.Core;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -8,7 +9,6 @@ using Autodesk.AutoCAD.Internal;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Windows;
 using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
-using RegexLib = System.Text.RegularExpressions.Regex;
 
 namespace DaltaZo
 {
@@ -51,10 +51,8 @@ namespace DaltaZo
         }
 
         private bool IsActivated()
-
         {
             Document acDoc = Application.DocumentManager.MdiActiveDocument;
-            Editor ed = acDoc.Editor;
             using (acDoc.LockDocument())
             {
                 ResultBuffer rb = new ResultBuffer();
@@ -114,7 +112,7 @@ namespace DaltaZo
                             // The name is upper-cased before matching, so the pattern must be
                             // written in upper case to match; the two named layers are always
                             // skipped whatever the pattern or action.
-                            if (RegexLib.IsMatch(ln, lPat) && ln != "Z_SURFACE_DIN_INCONNUE" && ln != "A1ZXX-----(SURFACE_DIN_INCONNUE)")
+                            if (Regex.IsMatch(ln, lPat) && ln != "Z_SURFACE_DIN_INCONNUE" && ln != "A1ZXX-----(SURFACE_DIN_INCONNUE)")
                             {
                                 // val 0 freezes and 1 thaws; any other value falls through the
                                 // switch to the thaw-and-turn-on step below.
@@ -123,12 +121,12 @@ namespace DaltaZo
                                     case 0:
                                         if (vpOverrides)
                                         {
-                                            var id2c = new ObjectIdCollection();
-                                            id2c.Add(id);
+                                            var ids = new ObjectIdCollection();
+                                            ids.Add(id);
                                             // In a viewport the layer is frozen only there, so the
                                             // current layer is not rejected and the global freeze
                                             // flag stays untouched.
-                                            vp.FreezeLayersInViewport(id2c.GetEnumerator());
+                                            vp.FreezeLayersInViewport(ids.GetEnumerator());
                                             continue;
                                         }
                                         // The current layer cannot be frozen globally, so it is
@@ -149,9 +147,9 @@ namespace DaltaZo
                                     case 1:
                                         if (vpOverrides)
                                         {
-                                            var id2 = new ObjectIdCollection();
-                                            id2.Add(id);
-                                            vp.ThawLayersInViewport(id2.GetEnumerator());
+                                            var ids = new ObjectIdCollection();
+                                            ids.Add(id);
+                                            vp.ThawLayersInViewport(ids.GetEnumerator());
                                             continue;
                                         }
                                         if (!ltr.IsFrozen) continue;
@@ -166,9 +164,9 @@ namespace DaltaZo
                                 ltr.IsOff = false;
                                 if (vpOverrides)
                                 {
-                                    var id2 = new ObjectIdCollection();
-                                    id2.Add(id);
-                                    vp.ThawLayersInViewport(id2.GetEnumerator());
+                                    var ids = new ObjectIdCollection();
+                                    ids.Add(id);
+                                    vp.ThawLayersInViewport(ids.GetEnumerator());
                                 }
                                 else if (ltr.IsFrozen)
                                 {
@@ -182,7 +180,7 @@ namespace DaltaZo
                     {
                         foreach (BlockTableRecord btr in db.BlockTableId.GetObject<BlockTable>(OpenMode.ForRead, false, false).GetObjects<BlockTableRecord>(OpenMode.ForRead, false))
                         {
-                            if (btr.IsFromExternalReference && RegexLib.IsMatch(btr.Name, xPat))
+                            if (btr.IsFromExternalReference && Regex.IsMatch(btr.Name, xPat))
                             {
                                 // Each matching xref is opened for write even when its load state
                                 // already matches the request.
