@@ -100,114 +100,114 @@ namespace DaltaZo
 
 		private void btnCOApp_Click(object sender, EventArgs e)
 		{
-			int num = (btnCOApp.ImageIndex == 0) ? 1 : 0;
-			btnCOApp.ImageIndex = num;
-			LayerPalette.DoIt(num, "^E-I---3-", "");
+			int img = (btnCOApp.ImageIndex == 0) ? 1 : 0;
+			btnCOApp.ImageIndex = img;
+			LayerPalette.DoIt(img, "^E-I---3-", "");
 		}
 
 		private void btnFOforce_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOforce.ImageIndex == 0) ? 1 : 0;
-			btnFOforce.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI01-31|^EVI02.31", "");
+			int img = (btnFOforce.ImageIndex == 0) ? 1 : 0;
+			btnFOforce.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI01-31|^EVI02.31", "");
 		}
 
 		private void btnFOstores_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOstores.ImageIndex == 0) ? 1 : 0;
-			btnFOstores.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI01-32", "");
+			int img = (btnFOstores.ImageIndex == 0) ? 1 : 0;
+			btnFOstores.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI01-32", "");
 		}
 
 		private void btnFOlumiere_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOlumiere.ImageIndex == 0) ? 1 : 0;
-			btnFOlumiere.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI0613.", "");
+			int img = (btnFOlumiere.ImageIndex == 0) ? 1 : 0;
+			btnFOlumiere.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI0613.", "");
 		}
 
 		private void btnFOsec_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOsec.ImageIndex == 0) ? 1 : 0;
-			btnFOsec.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI0633-", "");
+			int img = (btnFOsec.ImageIndex == 0) ? 1 : 0;
+			btnFOsec.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI0633-", "");
 		}
 
 		private void btnFOfen_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOfen.ImageIndex == 0) ? 1 : 0;
-			btnFOfen.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI01-38", "");
+			int img = (btnFOfen.ImageIndex == 0) ? 1 : 0;
+			btnFOfen.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI01-38", "");
 		}
 
 		private void btnFOGeneral_Click(object sender, EventArgs e)
 		{
-			int num = (btnFOGeneral.ImageIndex == 0) ? 1 : 0;
-			btnFOGeneral.ImageIndex = num;
-			LayerPalette.DoIt(num, "^EVI0--3-", "");
+			int img = (btnFOGeneral.ImageIndex == 0) ? 1 : 0;
+			btnFOGeneral.ImageIndex = img;
+			LayerPalette.DoIt(img, "^EVI0--3-", "");
 		}
 
 		private void btnFAtel_Click(object sender, EventArgs e)
 		{
-			int num = (btnFAtel.ImageIndex == 0) ? 1 : 0;
-			btnFAtel.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1423-", "");
+			int img = (btnFAtel.ImageIndex == 0) ? 1 : 0;
+			btnFAtel.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1423-", "");
 		}
 
 		private void btnFAAppel_Click(object sender, EventArgs e)
 		{
-			int num = (btnFAAppel.ImageIndex == 0) ? 1 : 0;
-			btnFAAppel.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1413-", "");
+			int img = (btnFAAppel.ImageIndex == 0) ? 1 : 0;
+			btnFAAppel.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1413-", "");
 		}
 
 		private void btnFATV_Click(object sender, EventArgs e)
 		{
-			int num = (btnFATV.ImageIndex == 0) ? 1 : 0;
-			btnFATV.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1313-", "");
+			int img = (btnFATV.ImageIndex == 0) ? 1 : 0;
+			btnFATV.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1313-", "");
 		}
 
 		private void btnFASecu_Click(object sender, EventArgs e)
 		{
-			int num = (btnFASecu.ImageIndex == 0) ? 1 : 0;
-			btnFASecu.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1523-", "");
+			int img = (btnFASecu.ImageIndex == 0) ? 1 : 0;
+			btnFASecu.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1523-", "");
 		}
 
 		private void btnFASurv_Click(object sender, EventArgs e)
 		{
-			int num = (btnFASurv.ImageIndex == 0) ? 1 : 0;
-			btnFASurv.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI16-3-", "");
+			int img = (btnFASurv.ImageIndex == 0) ? 1 : 0;
+			btnFASurv.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI16-3-", "");
 		}
 
 		private void btnFACtrl_Click(object sender, EventArgs e)
 		{
-			int num = (btnFACtrl.ImageIndex == 0) ? 1 : 0;
-			btnFACtrl.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1633-", "");
+			int img = (btnFACtrl.ImageIndex == 0) ? 1 : 0;
+			btnFACtrl.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1633-", "");
 		}
 
 		private void btnFADetect_Click(object sender, EventArgs e)
 		{
-			int num = (btnFADetect.ImageIndex == 0) ? 1 : 0;
-			btnFADetect.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI1513-", "");
+			int img = (btnFADetect.ImageIndex == 0) ? 1 : 0;
+			btnFADetect.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI1513-", "");
 		}
 
 		private void btnFAGeneral_Click(object sender, EventArgs e)
 		{
-			int num = (btnFAGeneral.ImageIndex == 0) ? 1 : 0;
-			btnFAGeneral.ImageIndex = num;
-			LayerPalette.DoIt(num, "^ESI12-3-", "");
+			int img = (btnFAGeneral.ImageIndex == 0) ? 1 : 0;
+			btnFAGeneral.ImageIndex = img;
+			LayerPalette.DoIt(img, "^ESI12-3-", "");
 		}
 
 		private void btnSPdom_Click(object sender, EventArgs e)
 		{
-			int num = (btnSPdom.ImageIndex == 0) ? 1 : 0;
-			btnSPdom.ImageIndex = num;
-			LayerPalette.DoIt(num, "^E-I56-3-", "");
+			int img = (btnSPdom.ImageIndex == 0) ? 1 : 0;
+			btnSPdom.ImageIndex = img;
+			LayerPalette.DoIt(img, "^E-I56-3-", "");
 		}
 
 		private void cmdAllOn_Click(object sender, EventArgs e)

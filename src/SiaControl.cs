@@ -64,59 +64,59 @@ namespace DaltaZo
             // Only index 0 counts as frozen, so any other value flips to 0, including the one left
             // by the initial ImageKey. Every button starts on unfrozen.png, so the first click
             // freezes.
-            int num = (this.btnContourSurface.ImageIndex == 0) ? 1 : 0;
-            this.btnContourSurface.ImageIndex = num;
+            int img = (this.btnContourSurface.ImageIndex == 0) ? 1 : 0;
+            this.btnContourSurface.ImageIndex = img;
             // The new index is passed as the mode, so the layers follow what the icon now shows.
-            LayerPalette.DoIt(num, "^Z_S|^Z_PARCELLE|^POINTS_COORDONNEES|^A1Z", "");
+            LayerPalette.DoIt(img, "^Z_S|^Z_PARCELLE|^POINTS_COORDONNEES|^A1Z", "");
         }
 
         private void btnHachSurface_Click(object sender, EventArgs e)
         {
-            int num = (this.btnHachSurface.ImageIndex == 0) ? 1 : 0;
-            this.btnHachSurface.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_HACHURES_SIA_SN|^Z_HACHURES_SIA_SP|^Z_HACHURES_SIA_ST", "");
+            int img = (this.btnHachSurface.ImageIndex == 0) ? 1 : 0;
+            this.btnHachSurface.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_HACHURES_SIA_SN|^Z_HACHURES_SIA_SP|^Z_HACHURES_SIA_ST", "");
         }
 
         private void btnEtiqSurface_Click(object sender, EventArgs e)
         {
-            int num = (this.btnEtiqSurface.ImageIndex == 0) ? 1 : 0;
-            this.btnEtiqSurface.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_ETIQUETTES_SIA416|^Z_ETIQUETTES_LOCAUX", "");
+            int img = (this.btnEtiqSurface.ImageIndex == 0) ? 1 : 0;
+            this.btnEtiqSurface.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_ETIQUETTES_SIA416|^Z_ETIQUETTES_LOCAUX", "");
         }
 
         private void btnHachOrg_Click(object sender, EventArgs e)
         {
-            int num = (this.btnHachOrg.ImageIndex == 0) ? 1 : 0;
-            this.btnHachOrg.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_HACHURES_DICASTERE|^Z_HACHURES_SERVICE|^Z_HACHURES_GROUPE", "");
+            int img = (this.btnHachOrg.ImageIndex == 0) ? 1 : 0;
+            this.btnHachOrg.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_HACHURES_DICASTERE|^Z_HACHURES_SERVICE|^Z_HACHURES_GROUPE", "");
         }
 
         private void btnEtiqOrg_Click(object sender, EventArgs e)
         {
-            int num = (this.btnEtiqOrg.ImageIndex == 0) ? 1 : 0;
-            this.btnEtiqOrg.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_ETIQUETTES_ORGANIGRAMME", "");
+            int img = (this.btnEtiqOrg.ImageIndex == 0) ? 1 : 0;
+            this.btnEtiqOrg.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_ETIQUETTES_ORGANIGRAMME", "");
         }
 
         private void btnHachSurfLoc_Click(object sender, EventArgs e)
         {
-            int num = (this.btnHachSurfLoc.ImageIndex == 0) ? 1 : 0;
-            this.btnHachSurfLoc.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_HACHURES_LOCATION", "");
+            int img = (this.btnHachSurfLoc.ImageIndex == 0) ? 1 : 0;
+            this.btnHachSurfLoc.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_HACHURES_LOCATION", "");
         }
 
         private void btnEtiqSurfLoc_Click(object sender, EventArgs e)
         {
-            int num = (this.btnEtiqSurfLoc.ImageIndex == 0) ? 1 : 0;
-            this.btnEtiqSurfLoc.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_ETIQUETTES_LOCATION", "");
+            int img = (this.btnEtiqSurfLoc.ImageIndex == 0) ? 1 : 0;
+            this.btnEtiqSurfLoc.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_ETIQUETTES_LOCATION", "");
         }
 
         private void btnHachRevet_Click(object sender, EventArgs e)
         {
-            int num = (this.btnHachRevet.ImageIndex == 0) ? 1 : 0;
-            this.btnHachRevet.ImageIndex = num;
-            LayerPalette.DoIt(num, "^Z_HACHURES_SOL|^Z_HACHURES_MUR|^Z_HACHURES_PLAFOND", "");
+            int img = (this.btnHachRevet.ImageIndex == 0) ? 1 : 0;
+            this.btnHachRevet.ImageIndex = img;
+            LayerPalette.DoIt(img, "^Z_HACHURES_SOL|^Z_HACHURES_MUR|^Z_HACHURES_PLAFOND", "");
         }
 
         private void cmdAllOn_Click(object sender, EventArgs e)
@@ -178,7 +178,7 @@ namespace DaltaZo
         private void InitializeComponent()
         {
             this.components = new Container();
-            ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(SiaControl));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(SiaControl));
             this.cmdAllOff = new Button();
             this.cmdAllOn = new Button();
             this.grpLayer = new GroupBox();
@@ -252,7 +252,7 @@ namespace DaltaZo
             this.btnContourSurface.TabIndex = 2;
             this.btnContourSurface.UseVisualStyleBackColor = true;
             this.btnContourSurface.Click += new EventHandler(this.btnContourSurface_Click);
-            this.imgList.ImageStream = (ImageListStreamer)componentResourceManager.GetObject("imgList.ImageStream");
+            this.imgList.ImageStream = (ImageListStreamer)resources.GetObject("imgList.ImageStream");
             this.imgList.TransparentColor = System.Drawing.Color.Transparent;
             this.imgList.Images.SetKeyName(0, "frozen.png");
             this.imgList.Images.SetKeyName(1, "unfrozen.png");
